@@ -1,0 +1,6 @@
+namespace Solletix
+{
+    public class UrlForm : EffectForm
+    {
+    }
+}
