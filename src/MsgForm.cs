@@ -174,7 +174,15 @@ namespace Solletix
             if (Uri.TryCreate(summary.Url, UriKind.Absolute, out uri) &&
                 (uri.Scheme == Uri.UriSchemeHttp || uri.Scheme == Uri.UriSchemeHttps))
             {
-                Process.Start(uri.AbsoluteUri);
+                // Mono cannot open a URL by itself on Linux, so the desktop's opener gets it.
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                {
+                    Process.Start("xdg-open", "\"" + uri.AbsoluteUri + "\"");
+                }
+                else
+                {
+                    Process.Start(uri.AbsoluteUri);
+                }
             }
             // The pop-up closes whether or not a page was opened.
             lblClose_Click(sender, e);
