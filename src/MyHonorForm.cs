@@ -114,7 +114,7 @@ namespace Solletix
                 pbHonor.Image = Solletix.Properties.Resources._12;
                 lblHonor.Text = "绿化军师长";
             }
-            else if (score >= 2000 && score < 3000)
+            else if (score >= 1500 && score < 3000)
             {
                 nit = 13;
                 level = 3000 - score;
@@ -156,10 +156,10 @@ namespace Solletix
                 pbHonor.Image = Solletix.Properties.Resources._18;
                 lblHonor.Text = "独孤求败";
             }
-            else if (score >= 50000)
+            else if (score >= 25000)
             {
                 nit = 19;
-                level = 50000 - score;
+                level = Math.Max(0, 50000 - score);
                 pbHonor.Image = Solletix.Properties.Resources._19;
                 lblHonor.Text = "绿精灵";
             }

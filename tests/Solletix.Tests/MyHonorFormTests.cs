@@ -52,14 +52,18 @@ namespace Solletix.Tests
             }
         }
 
-        [Fact]
-        public void LowerBoundBelongsToItsRange()
+        [Theory]
+        [InlineData(120, "绿大队三道杠", "60", 4)]
+        [InlineData(1500, "青铜绿斗士", "1500", 13)]
+        [InlineData(25000, "绿精灵", "25000", 19)]
+        public void LowerBoundBelongsToItsRange(int score, string title, string level, int nit)
         {
-            using (var form = Show(AddUser(120, DateTime.Now)))
+            using (var form = Show(AddUser(score, DateTime.Now)))
             {
-                Assert.Equal("绿大队三道杠", form.Controls["lblHonor"].Text);
-                Assert.Equal("60", form.Controls["lblLi"].Text);
-                Assert.NotNull(form.Controls["p4"].BackgroundImage);
+                Assert.Equal(title, form.Controls["lblHonor"].Text);
+                Assert.Equal(level, form.Controls["lblLi"].Text);
+                Assert.NotNull(form.Controls["p" + nit].BackgroundImage);
+                Assert.Equal(Resources.Qu.GetPixel(0, 0), Badge(form, nit + 1));
             }
         }
 
