@@ -3,12 +3,13 @@ using System.Linq;
 using System.Text;
 using System.Security.Cryptography;
 using System.IO;
+using System.Configuration;
 namespace Solletix
 {
     internal class Cryptography
     {
-        private static string key = "CHANGEME";
-        private static byte[] Keys = { 0x01, 0x02, 0x03, 0x04, 0x05, 0x06, 0x07, 0x08 };
+        private static string key = ConfigurationManager.AppSettings["DesKey"];
+        private static byte[] Keys = Convert.FromBase64String(ConfigurationManager.AppSettings["DesIV"]);
 
 
 
