@@ -56,14 +56,14 @@ namespace Solletix.Tests
         [InlineData(120, "绿大队三道杠", "60", 4)]
         [InlineData(1500, "青铜绿斗士", "1500", 13)]
         [InlineData(25000, "绿精灵", "25000", 19)]
-        public void LowerBoundBelongsToItsRange(int score, string title, string level, int nit)
+        public void LowerBoundBelongsToItsRange(int score, string title, string pointsNeeded, int rank)
         {
             using (var form = Show(AddUser(score, DateTime.Now)))
             {
                 Assert.Equal(title, form.Controls["lblHonor"].Text);
-                Assert.Equal(level, form.Controls["lblLi"].Text);
-                Assert.NotNull(form.Controls["p" + nit].BackgroundImage);
-                Assert.Equal(Resources.Qu.GetPixel(0, 0), Badge(form, nit + 1));
+                Assert.Equal(pointsNeeded, form.Controls["lblLi"].Text);
+                Assert.NotNull(form.Controls["p" + rank].BackgroundImage);
+                Assert.Equal(Resources.Qu.GetPixel(0, 0), Badge(form, rank + 1));
             }
         }
 
