@@ -9,7 +9,7 @@ namespace Solletix
     internal class Cryptography
     {
         private static string key = ConfigurationManager.AppSettings["DesKey"];
-        private static byte[] Keys = Convert.FromBase64String(ConfigurationManager.AppSettings["DesIV"]);
+        private static byte[] IV = Convert.FromBase64String(ConfigurationManager.AppSettings["DesIV"]);
 
 
 
@@ -23,11 +23,10 @@ namespace Solletix
             try
             {
                 byte[] bytes = System.Text.Encoding.UTF8.GetBytes(key);
-                byte[] keys = Keys;
                 byte[] value = System.Text.Encoding.UTF8.GetBytes(encryptString);
                 var dc = new DESCryptoServiceProvider();
                 var ms = new MemoryStream();
-                var cs = new CryptoStream(ms, dc.CreateEncryptor(bytes, keys), CryptoStreamMode.Write);
+                var cs = new CryptoStream(ms, dc.CreateEncryptor(bytes, IV), CryptoStreamMode.Write);
                 cs.Write(value, 0, value.Length);
                 cs.FlushFinalBlock();
                 return Convert.ToBase64String(ms.ToArray());
@@ -44,11 +43,10 @@ namespace Solletix
             try
             {
                 byte[] bytes = System.Text.Encoding.UTF8.GetBytes(key);
-                byte[] keys = Keys;
                 byte[] value = Convert.FromBase64String(decryptString);
                 var dc = new DESCryptoServiceProvider();
                 var ms = new MemoryStream();
-                var cs = new CryptoStream(ms, dc.CreateDecryptor(bytes, keys), CryptoStreamMode.Write);
+                var cs = new CryptoStream(ms, dc.CreateDecryptor(bytes, IV), CryptoStreamMode.Write);
                 cs.Write(value, 0, value.Length);
                 cs.FlushFinalBlock();
                 return System.Text.Encoding.UTF8.GetString(ms.ToArray());
